@@ -633,7 +633,15 @@ namespace Rank_Checker
         }
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.vendor.example/");
+            try
+            {
+                System.Diagnostics.Process.Start("https://www.vendor.example/");
+            }
+            catch (Win32Exception)
+            {
+                // Mono finds xdg-open for a web address but does not start it, so it is started here.
+                System.Diagnostics.Process.Start("xdg-open", "https://www.vendor.example/");
+            }
         }
 
         private void label3_Click(object sender, EventArgs e)
