@@ -339,7 +339,7 @@ namespace Rank_Checker
                 GridSiteList.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
                 GridSiteList.SelectAll();
                 DataObject dataObj = GridSiteList.GetClipboardContent();
-                File.WriteAllText(filename, dataObj.GetText(TextDataFormat.CommaSeparatedValue).TrimStart(new char[] { ',' }).Replace("\n,", ""));
+                File.WriteAllText(filename, dataObj.GetText(TextDataFormat.CommaSeparatedValue).TrimStart(new char[] { ',' }).Replace("\n,", "\n"));
                 GridSiteList.ClearSelection();
 
                 MessageBox.Show("CSV file saved.");

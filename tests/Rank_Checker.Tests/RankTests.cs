@@ -167,5 +167,40 @@ namespace Rank_Checker.Tests
 				form.Close();
 			});
 		}
+
+		[Fact]
+		public void ExportWritesTheHeaderAndOneLinePerRow()
+		{
+			var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+			try
+			{
+				Ui.Run(() =>
+				{
+					var form = OpenMainForm();
+					CheckRanks(form, "a.example\nb.example", 2);
+					var said = Ui.Answering(() => Ui.Click(form, "ExportCsv"), DialogResult.OK, file);
+					Assert.Equal("CSV file saved.", said.Last());
+					form.Close();
+				});
+				Assert.Equal(new[] { "Id,Site,Global Rank,Local Rank,Delta Rank,Country Name", string.Join(",", RowA), string.Join(",", RowB) },
+					File.ReadAllText(file).TrimEnd('\n').Split('\n'));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ExportWithNoRowsSaysSoAndOpensNoSaveDialog()
+		{
+			Ui.Run(() =>
+			{
+				var form = OpenMainForm();
+				var said = Ui.Answering(() => Ui.Click(form, "ExportCsv"), DialogResult.OK);
+				Assert.Equal(new[] { "There is no data to export." }, said);
+				form.Close();
+			});
+		}
 	}
 }
