@@ -18,25 +18,24 @@ namespace Rank_Checker.Tests
 	{
 		const BindingFlags Members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-		static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-
 		/// <summary>
-		/// The one UI thread of the test run, as the program has one: Mono's Windows Forms hands every await's
-		/// continuation to the first thread that used it.
+		/// Work for the one UI thread of the test run, as the program has one: Mono's Windows Forms hands every
+		/// await's continuation to the first thread that used it.
 		/// </summary>
-		static readonly Thread thread = StartThread();
+		static readonly BlockingCollection<Action> work = StartUiThread();
 
-		static Thread StartThread()
+		static BlockingCollection<Action> StartUiThread()
 		{
+			var queue = new BlockingCollection<Action>();
 			var ui = new Thread(() =>
 			{
-				foreach (var action in work.GetConsumingEnumerable())
+				foreach (var action in queue.GetConsumingEnumerable())
 					action();
 			});
 			ui.IsBackground = true;
 			ui.SetApartmentState(ApartmentState.STA);
 			ui.Start();
-			return ui;
+			return queue;
 		}
 
 		/// <summary>Runs body on the UI thread, and rethrows its failure.</summary>
