@@ -22,14 +22,14 @@ namespace Rank_Checker.Tests
 		static Process Start()
 		{
 			var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-			while (!File.Exists(Path.Combine(folder.FullName, "stubs", "rank_service.py")))
+			string script;
+			while (!File.Exists(script = Path.Combine(folder.FullName, "stubs", "rank_service.py")))
 				folder = folder.Parent;
 			var listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();
 			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop();
 
-			var script = Path.Combine(folder.FullName, "stubs", "rank_service.py");
 			var process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port)
 			{
 				UseShellExecute = false,
