@@ -236,7 +236,7 @@ namespace Rank_Checker
             }
             catch (Exception Ex)
             {
-
+                MessageBox.Show("Error binding the data...");
             }
 
         }

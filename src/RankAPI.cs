@@ -1,8 +1,8 @@
 /*
  * Fetches ranking data for each listed site as XML, parses it into SiteInfo records, and checks
  * whether a typed address resolves or answers. BindSites opens the Wait window on the calling
- * thread. It then runs the lookups one after another on a pool thread, updating or hiding that
- * window through Invoke.
+ * thread. It then runs the lookups one after another on a pool thread, updating and at the end
+ * closing that window through Invoke.
  */
 using System;
 using System.Collections.Generic;
@@ -101,8 +101,8 @@ namespace Rank_Checker
 						}
 						catch (Exception)
 						{
-							var main = new MainForm();
-							main.HideLables();
+							var main = (MainForm)Application.OpenForms["MainForm"];
+							main.Invoke((MethodInvoker)main.HideLables);
 							site.SiteUrl = data[i];
 							site.LRank = "NA";
 							site.Chknumber = "NA";
@@ -118,14 +118,14 @@ namespace Rank_Checker
 				{
 					// Per-site failures are caught inside the loop, so this is reached when data
 					// itself is null; the list is then returned empty.
-					var main = new MainForm();
-					main.HideLables();
+					var main = (MainForm)Application.OpenForms["MainForm"];
+					main.Invoke((MethodInvoker)main.HideLables);
 					MessageBox.Show("Data not found");
 				}
 
 				Globals.Wait.Invoke((MethodInvoker)(() =>
 				{
-					Globals.Wait.Hide();
+					Globals.Wait.Close();
 				}));
 				return sites;
 			});

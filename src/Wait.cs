@@ -1,6 +1,6 @@
 /*
  * Progress dialog whose public label and bar are written by the rank lookup through Invoke; its
- * title-bar close control is disabled, so the Close button dismisses it.
+ * title-bar close control is disabled, so the Close button hides it.
  */
 using System.ComponentModel;
 using System.Drawing;
@@ -40,8 +40,8 @@ namespace Rank_Checker
 
 		private void Close_Click(object sender, System.EventArgs e)
 		{
-			// base.Close is needed because the Close field hides the form's Close method by name.
-			base.Close();
+			// Only hides: the rank lookup still writes to this window and closes it when it ends.
+			Hide();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -43,13 +43,36 @@ namespace Rank_Checker.Tests
 			Ui.Run(() =>
 			{
 				var form = OpenMainForm();
+				var filter = Ui.Get<TextBox>(form, "textBoxFilter");
+				filter.Text = "b.ex";
 				CheckRanks(form, "a.example\nb.example\nnosuch.example", 3);
 
 				Assert.Equal(new[] { RowA, RowB, new[] { "3", "nosuch.example", "NA", "NA", "NA", "NA" } }, Rows(form));
+				Assert.Equal("ex : www.google.com", filter.Text);
 				Assert.True(Ui.Get<Label>(form, "lblptime").Visible);
 				Assert.True(double.Parse(Ui.Get<Label>(form, "lblptime").Text) > 0);
 				Assert.Equal("Fetching Sites : b.example", Globals.Wait.progress.Text);
 				Assert.Equal(50, Globals.Wait.progressBar.Value);
+				form.Close();
+			});
+		}
+
+		[Fact]
+		public void ClosingTheWaitDialogMidRunLosesNoRanks()
+		{
+			Ui.Run(() =>
+			{
+				var form = OpenMainForm();
+				Ui.Get<RichTextBox>(form, "WebsiteBox").Text = "a.example\nb.example";
+				var said = Ui.Answering(() =>
+				{
+					Ui.Get<Button>(form, "Start").PerformClick();
+					Ui.Click(Globals.Wait, "Close");
+					Ui.PumpUntil(() => Ui.Get<Label>(form, "SitesCounter").Visible, "the ranks");
+				});
+
+				Assert.Empty(said);
+				Assert.Equal(new[] { RowA, RowB }, Rows(form));
 				form.Close();
 			});
 		}

@@ -172,7 +172,8 @@ namespace Rank_Checker.Tests
 				Assert.NotNull(wait.Icon);
 				Assert.NotNull(Ui.Get<Button>(wait, "Close").BackgroundImage);
 				Ui.Click(wait, "Close");
-				Assert.True(wait.IsDisposed);
+				Assert.False(wait.Visible);
+				wait.Dispose();
 			});
 		}
 	}
