@@ -153,7 +153,8 @@ namespace Rank_Checker
             }
             catch (Exception eX)
             {
-                MessageBox.Show("Error importing data,please check your internet connection...");
+                this.Cursor = Cursors.Arrow;
+                MessageBox.Show("Error importing data: " + eX.Message);
             }
         }
         private void Clear_Click(object sender, EventArgs e)
@@ -181,7 +182,7 @@ namespace Rank_Checker
                 textBoxFilter.Text = "ex : www.google.com";
             }
         }
-        public async void BindDataGridView(string[] data)
+        public async Task BindDataGridView(string[] data)
         {
             try
             {
@@ -259,6 +260,7 @@ namespace Rank_Checker
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                Start.Enabled = false;
                 btntime.Visible = true;
                 lblptime.Visible = true;
 
@@ -283,16 +285,17 @@ namespace Rank_Checker
                     string[] array = new string[distinct.Count];
                     distinct.CopyTo(array);
                     this.GridSiteList.Rows.Clear();
-                    BindDataGridView(array);
+                    await BindDataGridView(array);
 
                 }
                 else
                 {
-                    BindDataGridView(GridSiteList);
+                    await BindDataGridView(GridSiteList);
                 }
 
 
                 this.Cursor = Cursors.Arrow;
+                Start.Enabled = true;
             }
             catch (Exception EX)
             {
@@ -328,7 +331,7 @@ namespace Rank_Checker
             }
             catch (Exception e)
             {
-
+                MessageBox.Show("Can not export the data");
             }
         }
 
