@@ -56,10 +56,10 @@ namespace Rank_Checker
 							BaseUrl = site.url;
 
 							var restClient = new RestClient(BaseUrl);
-							var restRrequest = new RestRequest();
-							restRrequest.Method = Method.GET;
-							var restaurants = restClient.Execute(restRrequest);
-							var infos = restaurants.Content;
+							var restRequest = new RestRequest();
+							restRequest.Method = Method.GET;
+							var response = restClient.Execute(restRequest);
+							var infos = response.Content;
 
 							XmlDocument doc = new XmlDocument();
 							doc.LoadXml(infos);
@@ -82,7 +82,7 @@ namespace Rank_Checker
 							}
 							else
 							{
-								site.Chknumber = doc.DocumentElement.FirstChild.NextSibling.NextSibling.LastChild.PreviousSibling.PreviousSibling.Attributes[1].InnerXml.Replace('"', ' ').Trim(); ;
+								site.Chknumber = doc.DocumentElement.FirstChild.NextSibling.NextSibling.LastChild.PreviousSibling.PreviousSibling.Attributes[1].InnerXml.Replace('"', ' ').Trim();
 							}
 
 							site.CountryName = doc.DocumentElement.FirstChild.NextSibling.NextSibling.LastChild.Attributes[1].InnerXml.Replace('"', ' ').Trim();
