@@ -91,7 +91,7 @@ namespace Rank_Checker
         private void MainForm_Load(object sender, EventArgs e)
         {
             WebsiteBox.Text = "Enter Website names here Or Import the list of sites...";
-            HideLables();
+            HideLabels();
             GridSiteList.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(215, 221, 229);
             GridSiteList.EnableHeadersVisualStyles = false;
 
@@ -170,7 +170,7 @@ namespace Rank_Checker
             Timer.Stop();
         }
 
-        public void HideLables()
+        public void HideLabels()
         {
             lblptime.Hide();
             btntime.Hide();
@@ -253,7 +253,7 @@ namespace Rank_Checker
             if (WebsiteBox.Text == "Enter Website names here Or Import the list of sites..." || WebsiteBox.Text == String.Empty)
             {
                 MessageBox.Show("Please add sites for ranking..", "Add Sites", MessageBoxButtons.OK);
-                HideLables();
+                HideLabels();
                 return;
             }
 
@@ -607,7 +607,7 @@ namespace Rank_Checker
             if (MessageBox.Show("Do you really want to clear all data ?", "Clear", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 GridSiteList.Rows.Clear();
-                HideLables();
+                HideLabels();
 
                 Start.BackgroundImage = Rank_Checker.Properties.Resources.Start;
             }

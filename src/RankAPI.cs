@@ -102,7 +102,7 @@ namespace Rank_Checker
 						catch (Exception)
 						{
 							var main = (MainForm)Application.OpenForms["MainForm"];
-							main.Invoke((MethodInvoker)main.HideLables);
+							main.Invoke((MethodInvoker)main.HideLabels);
 							site.SiteUrl = data[i];
 							site.LRank = "NA";
 							site.Chknumber = "NA";
@@ -119,7 +119,7 @@ namespace Rank_Checker
 					// Per-site failures are caught inside the loop, so this is reached when data
 					// itself is null; the list is then returned empty.
 					var main = (MainForm)Application.OpenForms["MainForm"];
-					main.Invoke((MethodInvoker)main.HideLables);
+					main.Invoke((MethodInvoker)main.HideLabels);
 					MessageBox.Show("Data not found");
 				}
 
