@@ -53,7 +53,7 @@ namespace Rank_Checker
         private DataGridViewTextBoxColumn GlobalRank;
         private DataGridViewTextBoxColumn LocalRank;
         private DataGridViewTextBoxColumn DeltaRank;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private DataGridViewTextBoxColumn Country;
         private Panel panel5;
         private PictureBox pictureBox6;
         private PictureBox pictureBox3;
@@ -187,9 +187,9 @@ namespace Rank_Checker
             try
             {
                 Stopwatch watch = Stopwatch.StartNew();
-                var SIteInfos = await rankAPI.BindSites(data);
+                var siteInfos = await rankAPI.BindSites(data);
                 int i = 1;
-                if (SIteInfos.Count == 0)
+                if (siteInfos.Count == 0)
                 {
                     SiteUrl = "NA";
                     LRank = "NA";
@@ -207,7 +207,7 @@ namespace Rank_Checker
                 }
                 else
                 {
-                    foreach (var t in SIteInfos)
+                    foreach (var t in siteInfos)
                     {
                         i = GridSiteList.Rows.Add();
                         CountryName = t.CountryName;
@@ -227,11 +227,11 @@ namespace Rank_Checker
 
                 var count = GridSiteList.Rows.Count;
                 watch.Stop();
-                double gg = TimeSpan.FromMilliseconds(watch.ElapsedMilliseconds).TotalSeconds;
+                double seconds = TimeSpan.FromMilliseconds(watch.ElapsedMilliseconds).TotalSeconds;
                 lblptime.Show();
                 btntime.Show();
                 Tsites.Show();
-                lblptime.Text = Convert.ToString(gg);
+                lblptime.Text = Convert.ToString(seconds);
                 SitesCounter.Text = count.ToString();
                 SitesCounter.Show();
             }
@@ -264,7 +264,7 @@ namespace Rank_Checker
                 btntime.Visible = true;
                 lblptime.Visible = true;
 
-                var GridSiteList = WebsiteBox.Text.Trim().Split('\n');
+                var sites = WebsiteBox.Text.Trim().Split('\n');
 
                 if (this.GridSiteList.Rows.Count > 0)
                 {
@@ -290,7 +290,7 @@ namespace Rank_Checker
                 }
                 else
                 {
-                    await BindDataGridView(GridSiteList);
+                    await BindDataGridView(sites);
                 }
 
 
@@ -567,7 +567,7 @@ namespace Rank_Checker
                 MessageBox.Show(Ex.Message);
             }
             watch.Stop();
-            double gg = TimeSpan.FromMilliseconds(watch.ElapsedMilliseconds).TotalSeconds;
+            double seconds = TimeSpan.FromMilliseconds(watch.ElapsedMilliseconds).TotalSeconds;
         }
 
         private void Refresh_Click(object sender, EventArgs e)
@@ -627,8 +627,8 @@ namespace Rank_Checker
         }
         private void AboutBox_Click(object sender, EventArgs e)
         {
-            AboutUs help = new AboutUs();
-            help.ShowDialog();
+            AboutUs about = new AboutUs();
+            about.ShowDialog();
         }
         private void Exit_Click_1(object sender, EventArgs e)
         {
@@ -667,8 +667,8 @@ namespace Rank_Checker
 
         private void label1_Click(object sender, EventArgs e)
         {
-            AboutUs help = new AboutUs();
-            help.ShowDialog();
+            AboutUs about = new AboutUs();
+            about.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
@@ -705,7 +705,7 @@ namespace Rank_Checker
             this.GlobalRank = new DataGridViewTextBoxColumn();
             this.LocalRank = new DataGridViewTextBoxColumn();
             this.DeltaRank = new DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn9 = new DataGridViewTextBoxColumn();
+            this.Country = new DataGridViewTextBoxColumn();
             this.SitesCounter = new Label();
             this.pictureBox1 = new PictureBox();
             this.lblptime = new Label();
@@ -916,7 +916,7 @@ namespace Rank_Checker
             this.GlobalRank,
             this.LocalRank,
             this.DeltaRank,
-            this.dataGridViewTextBoxColumn9});
+            this.Country});
             this.GridSiteList.GridColor = SystemColors.ActiveCaptionText;
             this.GridSiteList.Location = new Point(38, 377);
             this.GridSiteList.Margin = new Padding(4);
@@ -971,12 +971,12 @@ namespace Rank_Checker
             this.DeltaRank.ReadOnly = true;
             this.DeltaRank.Width = 200;
             // 
-            // dataGridViewTextBoxColumn9
+            // Country
             // 
-            this.dataGridViewTextBoxColumn9.HeaderText = "Country Name";
-            this.dataGridViewTextBoxColumn9.Name = "dataGridViewTextBoxColumn9";
-            this.dataGridViewTextBoxColumn9.ReadOnly = true;
-            this.dataGridViewTextBoxColumn9.Width = 200;
+            this.Country.HeaderText = "Country Name";
+            this.Country.Name = "Country";
+            this.Country.ReadOnly = true;
+            this.Country.Width = 200;
             // 
             // SitesCounter
             // 
