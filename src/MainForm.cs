@@ -95,9 +95,9 @@ namespace Rank_Checker
             GridSiteList.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(215, 221, 229);
             GridSiteList.EnableHeadersVisualStyles = false;
 
-            foreach (var item in GridSiteList.Columns)
+            foreach (DataGridViewColumn item in GridSiteList.Columns)
             {
-                ((DataGridViewColumn)item).DefaultCellStyle.Font = new Font("Arial", 15, GraphicsUnit.Pixel);
+                item.DefaultCellStyle.Font = new Font("Arial", 15, GraphicsUnit.Pixel);
             }
         }
         private void Import_Click(object sender, EventArgs e)
@@ -141,7 +141,7 @@ namespace Rank_Checker
                         {
                             lock (UrlList)
                             {
-                                UrlList.Add(Convert.ToString(item));
+                                UrlList.Add(item);
                             }
                         }
                     });
@@ -175,7 +175,6 @@ namespace Rank_Checker
             lblptime.Hide();
             btntime.Hide();
             Tsites.Hide();
-            SitesCounter.Hide();
             SitesCounter.Hide();
             if (textBoxFilter.Text != "ex : www.google.com")
             {
@@ -211,10 +210,10 @@ namespace Rank_Checker
                     {
                         i = GridSiteList.Rows.Add();
                         CountryName = t.CountryName;
-                        Delta = t.Delta.ToString();
-                        GRank = t.Chknumber.ToString();
-                        LRank = t.LRank.ToString();
-                        SiteUrl = t.SiteUrl.ToString();
+                        Delta = t.Delta;
+                        GRank = t.Chknumber;
+                        LRank = t.LRank;
+                        SiteUrl = t.SiteUrl;
                         GridSiteList.Rows[i].Cells[0].Value = i + 1;
                         GridSiteList.Rows[i].Cells[1].Value = SiteUrl;
                         GridSiteList.Rows[i].Cells[2].Value = GRank;
@@ -235,7 +234,7 @@ namespace Rank_Checker
                 SitesCounter.Text = count.ToString();
                 SitesCounter.Show();
             }
-            catch (Exception Ex)
+            catch (Exception)
             {
                 MessageBox.Show("Error binding the data...");
             }
@@ -297,7 +296,7 @@ namespace Rank_Checker
                 this.Cursor = Cursors.Arrow;
                 Start.Enabled = true;
             }
-            catch (Exception EX)
+            catch (Exception)
             {
                 MessageBox.Show("Error binding the data...");
             }
@@ -329,7 +328,7 @@ namespace Rank_Checker
                 }
                 SaveDataGridViewToCSV(fileDialog.FileName);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 MessageBox.Show("Can not export the data");
             }
@@ -347,7 +346,7 @@ namespace Rank_Checker
 
                 MessageBox.Show("CSV file saved.");
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 MessageBox.Show("Can not export the data");
             }
@@ -541,7 +540,6 @@ namespace Rank_Checker
             {
                 return;
             }
-            Stopwatch watch = Stopwatch.StartNew();
 
             try
             {
@@ -551,7 +549,7 @@ namespace Rank_Checker
                     {
                         DataGridViewRow row1 = this.GridSiteList.Rows[i];
 
-                        if (row1.Cells[1].Value.ToString().Contains(SearchString) == true)
+                        if (row1.Cells[1].Value.ToString().Contains(SearchString))
                         {
                             row1.Visible = true;
                         }
@@ -566,8 +564,6 @@ namespace Rank_Checker
             {
                 MessageBox.Show(Ex.Message);
             }
-            watch.Stop();
-            double seconds = TimeSpan.FromMilliseconds(watch.ElapsedMilliseconds).TotalSeconds;
         }
 
         private void Refresh_Click(object sender, EventArgs e)
